@@ -1,0 +1,4 @@
+<%@ Control Inherits="System.Web.Mvc.ViewUserControl<List<Person>>" %>
+<% foreach (Person p in Model) { %>
+<li><%: p.ID %> <%: p.Name %> <%: p.Createtime %> <%: p.Description %></li>
+<% } %>
