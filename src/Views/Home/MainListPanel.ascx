@@ -1,6 +1,4 @@
 <%@ Control Inherits="System.Web.Mvc.ViewUserControl<List<Person>>" %>
-<% foreach (Person p in Model) { %>
-<li><%: p.ID %> <%: p.Name %> <%: p.Createtime %> <%: p.Description %></li>
-<% } %>
+<% Html.RenderPartial("MainLatestPanel", Model); %>
 <input type="hidden" name="Complete" value="<%: ViewBag.Complete %>" />
 <input type="hidden" name="MaxTime" value="<%: ViewBag.MaxTime %>" />
